@@ -12,5 +12,6 @@ public class IslandAnimatorManager : MonoBehaviour
 
     public void SetAnimatorState(bool state)
     {
+        _anim.enabled = state;
     }
 }
