@@ -32,7 +32,8 @@ public class AdMobBannerInterstitial : MonoBehaviour
 	{
 		// The ad is shown only while the Profile object is active and its profile has not unlocked
 		// ads.
-		if (GameObject.Find("Profile").activeInHierarchy && !GameObject.Find("Profile").GetComponent<CProfile>().getUnlockedPubli())
+		GameObject profile = GameObject.Find("Profile");
+		if (profile != null && profile.activeInHierarchy && !profile.GetComponent<CProfile>().getUnlockedPubli())
 			GoogleMobileAd.ShowInterstitialAd();
 	}
 	

@@ -25,7 +25,7 @@ namespace UnityEngine
 
 		public void SetActive(bool value) => activeInHierarchy = value;
 		public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
-		public static GameObject Find(string name) => scene.Find(go => go.name == name);
+		public static GameObject Find(string name) => scene.Find(go => go.name == name && go.activeInHierarchy);
 
 		public T AddComponent<T>() where T : Component, new()
 		{
