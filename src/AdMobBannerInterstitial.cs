@@ -42,9 +42,7 @@ public class AdMobBannerInterstitial : MonoBehaviour
 		get
 		{
 			// Scene "Level1" with object "Player" gives "Level1_Player".
-			string s = SceneManager.GetActiveScene().name + "_" + gameObject.name;
-			
-			return s;
+			return SceneManager.GetActiveScene().name + "_" + gameObject.name;
 		}
 	}
 }
