@@ -2,10 +2,6 @@ using UnityEngine;
 
 public class Fade : MonoBehaviour 
 {
-	public Fade()
-	{
-	}
-
 	private void Start()
 	{
 		
